@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LifeData : ScriptableObject
+{
+    public int life;
+}
