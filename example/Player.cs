@@ -1,6 +1,5 @@
 // Plays the Unity player's part.
 using System;
-using UnityEditor;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -12,8 +11,7 @@ var openScene = new OpenScene();
 pressEsc.SendMessage("Start");
 new cursorGame { textureImage = new Texture2D(32, 32) }.SendMessage("Start");
 new SetearLife { life = life }.SendMessage("Start");
-EditorApplication.isPlaying = true;
-for (string line; EditorApplication.isPlaying && (line = Console.ReadLine()) != null;)
+for (string line; Application.isPlaying && (line = Console.ReadLine()) != null;)
 {
     Enum.TryParse(line, out Input.keyDown);
     if (line.StartsWith("open "))

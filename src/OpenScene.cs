@@ -1,6 +1,8 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
+#if UNITY_EDITOR
 using UnityEditor;
+#endif
 
 public class OpenScene : MonoBehaviour
 {
@@ -12,6 +14,10 @@ public class OpenScene : MonoBehaviour
 
     public void QuitGame()
     {
+#if UNITY_EDITOR
         EditorApplication.isPlaying = false;
+#else
+        Application.Quit();
+#endif
     }
 }

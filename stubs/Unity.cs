@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and editor, which are not rebuilt.
+// Stand-in for the Unity engine, which is not rebuilt.
 using System.Reflection;
 
 namespace UnityEngine
@@ -11,6 +11,7 @@ namespace UnityEngine
     public static class Time { public static float timeScale = 1; }
     public class Texture2D(int width, int height) { public int width = width, height = height; }
     public struct Vector2(float x, float y) { public float x = x, y = y; }
+    public static class Application { public static bool isPlaying = true; public static void Quit() => isPlaying = false; }
     public enum CursorMode { ForceSoftware }
 
     public static class Cursor
@@ -25,9 +26,4 @@ namespace UnityEngine
 namespace UnityEngine.SceneManagement
 {
     public static class SceneManager { public static string activeScene; public static void LoadScene(string sceneName) => activeScene = sceneName; }
-}
-
-namespace UnityEditor
-{
-    public static class EditorApplication { public static bool isPlaying; }
 }

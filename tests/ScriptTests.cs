@@ -1,4 +1,3 @@
-using UnityEditor;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -32,9 +31,8 @@ public class ScriptTests
     [Fact]
     public void ButtonsOpenSceneAndQuit()
     {
-        EditorApplication.isPlaying = true;
         new OpenScene().OpenSceneGame("Game");
         new OpenScene().QuitGame();
-        Assert.Equal(("Game", false), (SceneManager.activeScene, EditorApplication.isPlaying));
+        Assert.Equal(("Game", false), (SceneManager.activeScene, Application.isPlaying));
     }
 }
