@@ -15,10 +15,10 @@ public class cursorGame : MonoBehaviour
     {
 
         //Centra el puntero del cursor con el pixel del centro del png
-        Vector2 startPosition = new Vector2(textureImage.width / 2f, textureImage.height / 2f);
+        Vector2 hotspot = new Vector2(textureImage.width / 2f, textureImage.height / 2f);
         //Se inicia el cursor pasándole el png a usar, la posición del
         //texture y el tipo de cursor.
-        Cursor.SetCursor(textureImage, startPosition, CursorMode.ForceSoftware);
+        Cursor.SetCursor(textureImage, hotspot, CursorMode.ForceSoftware);
 
 
     }
